@@ -992,6 +992,64 @@ namespace Com.Calrario.Swipeactionadapter {
 				return value.HasActionsHandler == null && value.OnSwipeHandler == null && value.ShouldDismissHandler == null;
 			}
 		}
+
+		WeakReference? weak_implementor_SetSwipeActionListener;
+
+		ISwipeActionListenerImplementor __CreateISwipeActionListenerImplementor ()
+		{
+			return new ISwipeActionListenerImplementor (this);
+		}
+
+		public event EventHandler<HasActionsEventArgs> HasActionsEvent {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener, global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListenerImplementor>(
+						ref weak_implementor_SetSwipeActionListener,
+						__CreateISwipeActionListenerImplementor,
+						__v => SetSwipeActionListener (__v),
+						__h => __h.HasActionsHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener, global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListenerImplementor>(
+						ref weak_implementor_SetSwipeActionListener,
+						global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListenerImplementor.__IsEmpty,
+						__v => SetSwipeActionListener (null),
+						__h => __h.HasActionsHandler -= value);
+			}
+		}
+
+		public event EventHandler<SwipeEventArgs> Swipe {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener, global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListenerImplementor>(
+						ref weak_implementor_SetSwipeActionListener,
+						__CreateISwipeActionListenerImplementor,
+						__v => SetSwipeActionListener (__v),
+						__h => __h.OnSwipeHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener, global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListenerImplementor>(
+						ref weak_implementor_SetSwipeActionListener,
+						global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListenerImplementor.__IsEmpty,
+						__v => SetSwipeActionListener (null),
+						__h => __h.OnSwipeHandler -= value);
+			}
+		}
+
+		public event EventHandler<ShouldDismissEventArgs> ShouldDismiss {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener, global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListenerImplementor>(
+						ref weak_implementor_SetSwipeActionListener,
+						__CreateISwipeActionListenerImplementor,
+						__v => SetSwipeActionListener (__v),
+						__h => __h.ShouldDismissHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener, global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListenerImplementor>(
+						ref weak_implementor_SetSwipeActionListener,
+						global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListenerImplementor.__IsEmpty,
+						__v => SetSwipeActionListener (null),
+						__h => __h.ShouldDismissHandler -= value);
+			}
+		}
 	}
 #pragma warning restore CS0108
 #pragma warning restore CS0114
