@@ -44,19 +44,10 @@ namespace Android.Runtime {
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
 		{
-			lock (gate) {
-				Op ('m');
-				Put ((long) kls);
-				Put (name);
-				Put (signature);
-				Await ();
-				IntPtr id = ReadHandle ();
-				var kind = Kinds (signature);
-				if (name == "<init>")
-					kind [^1] = 'L';
-				kinds [id] = kind;
-				return id;
-			}
+			var kind = Kinds (signature);
+			if (name == "<init>")
+				kind [^1] = 'L';
+			return MemberID ('m', kls, name, signature, kind);
 		}
 
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature)
@@ -66,21 +57,26 @@ namespace Android.Runtime {
 
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature)
 		{
-			lock (gate) {
-				Op ('f');
-				Put ((long) kls);
-				Put (name);
-				Put (signature);
-				Await ();
-				IntPtr id = ReadHandle ();
-				kinds [id] = Kinds ("()" + signature);
-				return id;
-			}
+			return MemberID ('f', kls, name, signature, Kinds ("()" + signature));
 		}
 
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature)
 		{
 			return GetFieldID (kls, name, signature);
+		}
+
+		static IntPtr MemberID (char op, IntPtr kls, string name, string signature, char [] kind)
+		{
+			lock (gate) {
+				Op (op);
+				Put ((long) kls);
+				Put (name);
+				Put (signature);
+				Await ();
+				IntPtr id = ReadHandle ();
+				kinds [id] = kind;
+				return id;
+			}
 		}
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID)
