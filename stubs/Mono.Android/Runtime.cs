@@ -88,23 +88,67 @@ namespace Android.Runtime {
 	}
 
 	/// <summary>
-	/// Gives a java.util.Map as a managed copy, and makes a java.util.HashMap of a managed dictionary.
+	/// Gives a java.util.Map as a managed copy that writes each change through to the map, and makes a
+	/// java.util.HashMap of a managed dictionary.
 	/// </summary>
 	public static class JavaDictionary {
 
 		public static IDictionary? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var dictionary = new Hashtable ();
-			foreach (var (key, value) in JNIEnv.MapEntries (handle))
-				dictionary [key!] = value;
-			return dictionary;
+			return handle == IntPtr.Zero ? null : new MapCopy (handle);
 		}
 
 		public static IntPtr ToLocalJniHandle (IDictionary? dictionary)
 		{
 			return dictionary == null ? IntPtr.Zero : JNIEnv.NewMap (dictionary);
+		}
+
+		sealed class MapCopy : Hashtable {
+			readonly IntPtr map;
+
+			public MapCopy (IntPtr map)
+			{
+				this.map = map;
+				foreach (var (key, value) in JNIEnv.MapEntries (map))
+					base [key!] = value;
+			}
+
+			public override object? this [object key] {
+				get { return base [key]; }
+				set { base [key] = value; PutAll (key, value); }
+			}
+
+			public override void Add (object key, object? value)
+			{
+				base.Add (key, value);
+				PutAll (key, value);
+			}
+
+			public override unsafe void Remove (object key)
+			{
+				base.Remove (key);
+				JValue* args = stackalloc JValue [1];
+				args [0] = new JValue (KeySet (JNIEnv.NewMap (new Hashtable { [key] = null })));
+				JNIEnv.CallBooleanMethod (KeySet (map), JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Set"), "removeAll", "(Ljava/util/Collection;)Z"), args);
+			}
+
+			public override unsafe void Clear ()
+			{
+				base.Clear ();
+				JNIEnv.CallVoidMethod (map, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Map"), "clear", "()V"), null);
+			}
+
+			unsafe void PutAll (object key, object? value)
+			{
+				JValue* args = stackalloc JValue [1];
+				args [0] = new JValue (JNIEnv.NewMap (new Hashtable { [key] = value }));
+				JNIEnv.CallVoidMethod (map, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Map"), "putAll", "(Ljava/util/Map;)V"), args);
+			}
+
+			static IntPtr KeySet (IntPtr map)
+			{
+				return JNIEnv.CallObjectMethod (map, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Map"), "keySet", "()Ljava/util/Set;"));
+			}
 		}
 	}
 

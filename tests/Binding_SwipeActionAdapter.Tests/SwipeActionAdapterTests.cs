@@ -62,6 +62,13 @@ namespace Binding_SwipeActionAdapter.Tests {
 			Assert.Equal (2, backgrounds.Count);
 			Assert.Equal (30, backgrounds [SwipeDirection.DirectionNeutral]);
 			Assert.Equal (40, backgrounds [SwipeDirection.DirectionFarRight]);
+
+			// Changes made in place reach the Java map.
+			backgrounds [SwipeDirection.DirectionNeutral] = 50;
+			backgrounds.Remove (SwipeDirection.DirectionFarRight);
+			backgrounds = adapter.Backgrounds;
+			Assert.Single (backgrounds);
+			Assert.Equal (50, backgrounds [SwipeDirection.DirectionNeutral]);
 		}
 
 		[Fact]
