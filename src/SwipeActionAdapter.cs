@@ -54,10 +54,9 @@ namespace Com.Calrario.Swipeactionadapter {
 			get {
 				if (mSwipeActionListener_jfieldId == IntPtr.Zero)
 					mSwipeActionListener_jfieldId = JNIEnv.GetFieldID (class_ref, "mSwipeActionListener", "Lcom/calrario/swipeactionadapter/SwipeActionAdapter$SwipeActionListener;");
-				IntPtr __ret = JNIEnv.GetObjectField (Handle, mSwipeActionListener_jfieldId);
 				// TransferLocalRef lets the wrapper own and release the local ref. A null field
 				// gives a null listener.
-				return global::Java.Lang.Object.GetObject<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener> (JNIEnv.GetObjectField (Handle, mSwipeActionListener_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (mSwipeActionListener_jfieldId == IntPtr.Zero)
@@ -243,8 +242,7 @@ namespace Com.Calrario.Swipeactionadapter {
 			global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter __this = global::Java.Lang.Object.GetObject<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Calrario.Swipeactionadapter.SwipeDirection p1 = global::Java.Lang.Object.GetObject<global::Com.Calrario.Swipeactionadapter.SwipeDirection> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// The managed override's answer is returned to Java unchanged.
-			bool __result = __this.HasActions (p0, p1);
-			return __result;
+			return __this.HasActions (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -355,8 +353,7 @@ namespace Com.Calrario.Swipeactionadapter {
 			global::Android.Widget.ListView p0 = global::Java.Lang.Object.GetObject<global::Android.Widget.ListView> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Calrario.Swipeactionadapter.SwipeDirection p2 = global::Java.Lang.Object.GetObject<global::Com.Calrario.Swipeactionadapter.SwipeDirection> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			// The override's boolean goes straight back to the Java caller of onPreAction.
-			bool __result = __this.OnPreAction (p0, p1, p2);
-			return __result;
+			return __this.OnPreAction (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
@@ -714,8 +711,7 @@ namespace Com.Calrario.Swipeactionadapter {
 			{
 				global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener __this = global::Java.Lang.Object.GetObject<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				global::Com.Calrario.Swipeactionadapter.SwipeDirection p1 = global::Java.Lang.Object.GetObject<global::Com.Calrario.Swipeactionadapter.SwipeDirection> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-				bool __result = __this.HasActions (p0, p1);
-				return __result;
+				return __this.HasActions (p0, p1);
 			}
 #pragma warning restore 0169
 
@@ -733,8 +729,7 @@ namespace Com.Calrario.Swipeactionadapter {
 				__args [1] = new JValue (p1);
 				// The call is always virtual. The invoker only forwards to a Java implementation
 				// and has no managed override to protect against recursion.
-				var __rm = JNIEnv.CallBooleanMethod (Handle, id_hasActions_ILcom_calrario_swipeactionadapter_SwipeDirection_, __args);
-				return __rm;
+				return JNIEnv.CallBooleanMethod (Handle, id_hasActions_ILcom_calrario_swipeactionadapter_SwipeDirection_, __args);
 			}
 
 			static Delegate? cb_onSwipe_arrayIarrayLcom_calrario_swipeactionadapter_SwipeDirection_;
@@ -800,8 +795,7 @@ namespace Com.Calrario.Swipeactionadapter {
 				// The managed ShouldDismiss result is returned to Java as is.
 				global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener __this = global::Java.Lang.Object.GetObject<global::Com.Calrario.Swipeactionadapter.SwipeActionAdapter.ISwipeActionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				global::Com.Calrario.Swipeactionadapter.SwipeDirection p1 = global::Java.Lang.Object.GetObject<global::Com.Calrario.Swipeactionadapter.SwipeDirection> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-				bool __result = __this.ShouldDismiss (p0, p1);
-				return __result;
+				return __this.ShouldDismiss (p0, p1);
 			}
 #pragma warning restore 0169
 
@@ -813,8 +807,7 @@ namespace Com.Calrario.Swipeactionadapter {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				var __rm = JNIEnv.CallBooleanMethod (Handle, id_shouldDismiss_ILcom_calrario_swipeactionadapter_SwipeDirection_, __args);
-				return __rm;
+				return JNIEnv.CallBooleanMethod (Handle, id_shouldDismiss_ILcom_calrario_swipeactionadapter_SwipeDirection_, __args);
 			}
 		}
 

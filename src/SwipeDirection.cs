@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Calrario.Swipeactionadapter;
 using System.Collections.Generic;
 
 namespace Com.Calrario.Swipeactionadapter {
