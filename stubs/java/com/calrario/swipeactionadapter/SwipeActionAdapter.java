@@ -92,6 +92,6 @@ public class SwipeActionAdapter extends DecoratorAdapter implements SwipeActionT
 
         boolean shouldDismiss(int position, SwipeDirection direction);
 
-        void onSwipe(int[] position, SwipeDirection[] direction);
+        void onSwipe(int[] positions, SwipeDirection[] directions);
     }
 }
